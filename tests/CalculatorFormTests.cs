@@ -61,12 +61,7 @@ public class CalculatorFormTests
         using (var form = Open())
         {
             Assert.Equal("簡易版1.0.0", Find(form, "RadLabel2").Text);
-            Assert.Equal("10", Find(form, "RadTextBox3").Text);
-            Assert.Equal("15", Find(form, "RadTextBox2").Text);
-            Assert.Equal("20", Find(form, "RadTextBox1").Text);
-            Assert.Equal("0", Find(form, "RadTextBox5").Text);
-            Assert.Equal("5", Find(form, "RadTextBox6").Text);
-            Assert.Equal("x", Find(form, "RadTextBox4").Text);
+            Assert.Equal(new[] { "10", "15", "20", "0", "5", "x" }, Read(form));
         }
     }
 
