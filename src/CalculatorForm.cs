@@ -14,17 +14,17 @@ public partial class CalculatorForm
     /// </summary>
     public CalculatorForm()
     {
-        FormClosing += Form2_FormClosing;
-        Load += Form2_Load;
+        FormClosing += CalculatorForm_FormClosing;
+        Load += CalculatorForm_Load;
         InitializeComponent();
     }
 
     /// <summary>
     /// Shows the version next to the label and restores the six inputs kept in AppData.SavedValues.
-    /// The restored strings are not validated here; R1R2R3 checks them when a solve button is
-    /// pressed.
+    /// The restored strings are not validated here; InputsAreNumeric checks them when a solve
+    /// button is pressed.
     /// </summary>
-    private void Form2_Load(object sender, EventArgs e)
+    private void CalculatorForm_Load(object sender, EventArgs e)
     {
         GetVersionLabel().Text = "簡易版" + Application.ProductVersion;
         GetA1TextBox().Text = AppData.SavedValues.radA1;
@@ -45,22 +45,22 @@ public partial class CalculatorForm
     /// exempts the box it names, so that box may be empty or hold an old result. Returns false
     /// after the first failing box has shown its message.
     /// </summary>
-    private bool R1R2R3(string txt)
+    private bool InputsAreNumeric(string exemptBox)
     {
         // Both sides of & are evaluated, but neither has side effects, so the outcome matches a
         // short-circuit check.
-        if (!Versioned.IsNumeric(GetA1TextBox().Text) & !(Operators.CompareString(txt, "激活A1", false) == 0)) { Interaction.MsgBox("穿孔板厚度不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetA2TextBox().Text) & !(Operators.CompareString(txt, "激活A2", false) == 0)) { Interaction.MsgBox("標尺讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetA3TextBox().Text) & !(Operators.CompareString(txt, "激活A3", false) == 0)) { Interaction.MsgBox("標尺下限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetB1TextBox().Text) & !(Operators.CompareString(txt, "激活B1", false) == 0)) { Interaction.MsgBox("孔口讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetB2TextBox().Text) & !(Operators.CompareString(txt, "激活B2", false) == 0)) { Interaction.MsgBox("標尺上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetB3TextBox().Text) & !(Operators.CompareString(txt, "激活B3", false) == 0)) { Interaction.MsgBox("孔口上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetA1TextBox().Text) & !(Operators.CompareString(exemptBox, "激活A1", false) == 0)) { Interaction.MsgBox("穿孔板厚度不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetA2TextBox().Text) & !(Operators.CompareString(exemptBox, "激活A2", false) == 0)) { Interaction.MsgBox("標尺讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetA3TextBox().Text) & !(Operators.CompareString(exemptBox, "激活A3", false) == 0)) { Interaction.MsgBox("標尺下限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetB1TextBox().Text) & !(Operators.CompareString(exemptBox, "激活B1", false) == 0)) { Interaction.MsgBox("孔口讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetB2TextBox().Text) & !(Operators.CompareString(exemptBox, "激活B2", false) == 0)) { Interaction.MsgBox("標尺上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetB3TextBox().Text) & !(Operators.CompareString(exemptBox, "激活B3", false) == 0)) { Interaction.MsgBox("孔口上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
         return true;
     }
 
     private void SolveA1Button_Click(object sender, EventArgs e)
     {
-        if (!R1R2R3("激活A1"))
+        if (!InputsAreNumeric("激活A1"))
             return;
 
         // The warning is shown but the handler continues, so the result is still computed and
@@ -85,7 +85,7 @@ public partial class CalculatorForm
 
     private void SolveA2Button_Click(object sender, EventArgs e)
     {
-        if (!R1R2R3("激活A2"))
+        if (!InputsAreNumeric("激活A2"))
             return;
 
         if (Conversions.ToSingle(GetB3TextBox().Text) <= Conversions.ToSingle(GetB1TextBox().Text)) { Interaction.MsgBox("標尺下限值 > 標尺上限值\r\n標尺上下限值不對請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
@@ -103,7 +103,7 @@ public partial class CalculatorForm
 
     private void SolveA3Button_Click(object sender, EventArgs e)
     {
-        if (!R1R2R3("激活A3")) { return; }
+        if (!InputsAreNumeric("激活A3")) { return; }
         if (Conversions.ToSingle(GetB3TextBox().Text) <= Conversions.ToSingle(GetB1TextBox().Text)) { Interaction.MsgBox("標尺下限值 > 標尺上限值\r\n標尺上下限值不對請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
         Interpolation.p1 = Conversions.ToSingle(GetA1TextBox().Text);
         Interpolation.p2 = Conversions.ToSingle(GetA2TextBox().Text);
@@ -119,7 +119,7 @@ public partial class CalculatorForm
 
     private void SolveB1Button_Click(object sender, EventArgs e)
     {
-        if (!R1R2R3("激活B1"))
+        if (!InputsAreNumeric("激活B1"))
             return;
         if (Conversions.ToSingle(GetA3TextBox().Text) <= Conversions.ToSingle(GetA1TextBox().Text)) { Interaction.MsgBox("標尺讀值 < 穿孔板厚度\r\n穿孔板厚度輸入有誤請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
         Interpolation.p1 = Conversions.ToSingle(GetA1TextBox().Text);
@@ -137,7 +137,7 @@ public partial class CalculatorForm
 
     private void SolveB2Button_Click(object sender, EventArgs e)
     {
-        if (!R1R2R3("激活B2"))
+        if (!InputsAreNumeric("激活B2"))
             return;
 
         if (Conversions.ToSingle(GetB3TextBox().Text) <= Conversions.ToSingle(GetB1TextBox().Text)) { Interaction.MsgBox("標尺下限值 > 標尺上限值\r\n標尺上下限值不對請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
@@ -155,7 +155,7 @@ public partial class CalculatorForm
 
     private void SolveB3Button_Click(object sender, EventArgs e)
     {
-        if (!R1R2R3("激活B3"))
+        if (!InputsAreNumeric("激活B3"))
             return;
         if (Conversions.ToSingle(GetA3TextBox().Text) <= Conversions.ToSingle(GetA1TextBox().Text)) { Interaction.MsgBox("標尺讀值 < 穿孔板厚度\r\n穿孔板厚度輸入有誤請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
         Interpolation.p4 = Conversions.ToSingle(GetB1TextBox().Text);
@@ -187,7 +187,7 @@ public partial class CalculatorForm
     /// Copies the raw text of the six boxes, including empty or non-numeric text, into
     /// AppData.SavedValues so that Load can restore it next time.
     /// </summary>
-    private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+    private void CalculatorForm_FormClosing(object sender, FormClosingEventArgs e)
     {
         AppData.SavedValues.radA1 = GetA1TextBox().Text;
         AppData.SavedValues.radA2 = GetA2TextBox().Text;
