@@ -47,14 +47,12 @@ public partial class CalculatorForm
     /// </summary>
     private bool InputsAreNumeric(string exemptBox)
     {
-        // Both sides of & are evaluated, but neither has side effects, so the outcome matches a
-        // short-circuit check.
-        if (!Versioned.IsNumeric(GetA1TextBox().Text) & !(Operators.CompareString(exemptBox, "激活A1", false) == 0)) { Interaction.MsgBox("穿孔板厚度不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetA2TextBox().Text) & !(Operators.CompareString(exemptBox, "激活A2", false) == 0)) { Interaction.MsgBox("標尺讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetA3TextBox().Text) & !(Operators.CompareString(exemptBox, "激活A3", false) == 0)) { Interaction.MsgBox("標尺下限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetB1TextBox().Text) & !(Operators.CompareString(exemptBox, "激活B1", false) == 0)) { Interaction.MsgBox("孔口讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetB2TextBox().Text) & !(Operators.CompareString(exemptBox, "激活B2", false) == 0)) { Interaction.MsgBox("標尺上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
-        if (!Versioned.IsNumeric(GetB3TextBox().Text) & !(Operators.CompareString(exemptBox, "激活B3", false) == 0)) { Interaction.MsgBox("孔口上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetA1TextBox().Text) && exemptBox != "激活A1") { Interaction.MsgBox("穿孔板厚度不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetA2TextBox().Text) && exemptBox != "激活A2") { Interaction.MsgBox("標尺讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetA3TextBox().Text) && exemptBox != "激活A3") { Interaction.MsgBox("標尺下限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetB1TextBox().Text) && exemptBox != "激活B1") { Interaction.MsgBox("孔口讀值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetB2TextBox().Text) && exemptBox != "激活B2") { Interaction.MsgBox("標尺上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
+        if (!Versioned.IsNumeric(GetB3TextBox().Text) && exemptBox != "激活B3") { Interaction.MsgBox("孔口上限值不是數字！！！", MsgBoxStyle.Critical, "錯誤！"); return false; }
         return true;
     }
 
