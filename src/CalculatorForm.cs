@@ -64,21 +64,21 @@ public partial class CalculatorForm
         // The warning is shown but the handler continues, so the result is still computed and
         // written.
         if (Conversions.ToSingle(GetB3TextBox().Text) <= Conversions.ToSingle(GetB1TextBox().Text)) { Interaction.MsgBox("標尺下限值 > 標尺上限值\r\n標尺上下限值不對請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
-        Interpolation.p2 = Conversions.ToSingle(GetA2TextBox().Text);
-        Interpolation.p3 = Conversions.ToSingle(GetA3TextBox().Text);
-        Interpolation.p4 = Conversions.ToSingle(GetB1TextBox().Text);
-        Interpolation.p5 = Conversions.ToSingle(GetB2TextBox().Text);
-        Interpolation.p6 = Conversions.ToSingle(GetB3TextBox().Text);
+        Interpolation.A2 = Conversions.ToSingle(GetA2TextBox().Text);
+        Interpolation.A3 = Conversions.ToSingle(GetA3TextBox().Text);
+        Interpolation.B1 = Conversions.ToSingle(GetB1TextBox().Text);
+        Interpolation.B2 = Conversions.ToSingle(GetB2TextBox().Text);
+        Interpolation.B3 = Conversions.ToSingle(GetB3TextBox().Text);
         // Fraction of the way the B reading lies from B1 to B3. For example, B1=0, B2=5, B3=10
         // gives 0.5.
-        Interpolation.p7 = (Interpolation.p5 - Interpolation.p4) / (Interpolation.p6 - Interpolation.p4);
-        // Solves A2 = A1 + p7·(A3 − A1) for A1. With p7=0.5, A3=20 and A2=15, this gives (10 −
-        // 15)/(−0.5) = 10. When p7 is 1 the divisor is zero; float division does not throw but
-        // yields infinity or NaN.
-        Interpolation.p1 = (Interpolation.p7 * Interpolation.p3 - Interpolation.p2) / (Interpolation.p7 - 1.0f);
+        Interpolation.Fraction = (Interpolation.B2 - Interpolation.B1) / (Interpolation.B3 - Interpolation.B1);
+        // Solves A2 = A1 + Fraction·(A3 − A1) for A1. With Fraction=0.5, A3=20 and A2=15, this
+        // gives (10 − 15)/(−0.5) = 10. When Fraction is 1 the divisor is zero; float division does
+        // not throw but yields infinity or NaN.
+        Interpolation.A1 = (Interpolation.Fraction * Interpolation.A3 - Interpolation.A2) / (Interpolation.Fraction - 1.0f);
         // The result replaces whatever the box held, shown to three decimals in the current
         // culture's format.
-        GetA1TextBox().Text = Interpolation.p1.ToString("F3");
+        GetA1TextBox().Text = Interpolation.A1.ToString("F3");
     }
 
     private void SolveA2Button_Click(object sender, EventArgs e)
@@ -88,31 +88,31 @@ public partial class CalculatorForm
 
         if (Conversions.ToSingle(GetB3TextBox().Text) <= Conversions.ToSingle(GetB1TextBox().Text)) { Interaction.MsgBox("標尺下限值 > 標尺上限值\r\n標尺上下限值不對請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
         if (Conversions.ToSingle(GetA3TextBox().Text) <= Conversions.ToSingle(GetA1TextBox().Text)) { Interaction.MsgBox("標尺讀值 < 穿孔板厚度\r\n穿孔板厚度輸入有誤請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
-        Interpolation.p1 = Conversions.ToSingle(GetA1TextBox().Text);
-        Interpolation.p3 = Conversions.ToSingle(GetA3TextBox().Text);
-        Interpolation.p4 = Conversions.ToSingle(GetB1TextBox().Text);
-        Interpolation.p5 = Conversions.ToSingle(GetB2TextBox().Text);
-        Interpolation.p6 = Conversions.ToSingle(GetB3TextBox().Text);
-        Interpolation.p7 = (Interpolation.p5 - Interpolation.p4) / (Interpolation.p6 - Interpolation.p4);
-        // A2 = A1 + p7·(A3 − A1). With A1=10, A3=20 and p7=0.5 this gives 15.
-        Interpolation.p2 = Interpolation.p7 * Interpolation.p3 - Interpolation.p7 * Interpolation.p1 + Interpolation.p1;
-        GetA2TextBox().Text = Interpolation.p2.ToString("F3");
+        Interpolation.A1 = Conversions.ToSingle(GetA1TextBox().Text);
+        Interpolation.A3 = Conversions.ToSingle(GetA3TextBox().Text);
+        Interpolation.B1 = Conversions.ToSingle(GetB1TextBox().Text);
+        Interpolation.B2 = Conversions.ToSingle(GetB2TextBox().Text);
+        Interpolation.B3 = Conversions.ToSingle(GetB3TextBox().Text);
+        Interpolation.Fraction = (Interpolation.B2 - Interpolation.B1) / (Interpolation.B3 - Interpolation.B1);
+        // A2 = A1 + Fraction·(A3 − A1). With A1=10, A3=20 and Fraction=0.5 this gives 15.
+        Interpolation.A2 = Interpolation.Fraction * Interpolation.A3 - Interpolation.Fraction * Interpolation.A1 + Interpolation.A1;
+        GetA2TextBox().Text = Interpolation.A2.ToString("F3");
     }
 
     private void SolveA3Button_Click(object sender, EventArgs e)
     {
         if (!InputsAreNumeric("激活A3")) { return; }
         if (Conversions.ToSingle(GetB3TextBox().Text) <= Conversions.ToSingle(GetB1TextBox().Text)) { Interaction.MsgBox("標尺下限值 > 標尺上限值\r\n標尺上下限值不對請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
-        Interpolation.p1 = Conversions.ToSingle(GetA1TextBox().Text);
-        Interpolation.p2 = Conversions.ToSingle(GetA2TextBox().Text);
-        Interpolation.p4 = Conversions.ToSingle(GetB1TextBox().Text);
-        Interpolation.p5 = Conversions.ToSingle(GetB2TextBox().Text);
-        Interpolation.p6 = Conversions.ToSingle(GetB3TextBox().Text);
-        Interpolation.p7 = (Interpolation.p5 - Interpolation.p4) / (Interpolation.p6 - Interpolation.p4);
-        // Inverts the A2 formula: A3 = A1 + (A2 − A1)/p7. With A1=10, A2=15 and p7=0.5 this gives
-        // 20. A p7 of zero (B2 equal to B1) divides by zero.
-        Interpolation.p3 = (Interpolation.p2 - Interpolation.p1) / Interpolation.p7 + Interpolation.p1;
-        GetA3TextBox().Text = Interpolation.p3.ToString("F3");
+        Interpolation.A1 = Conversions.ToSingle(GetA1TextBox().Text);
+        Interpolation.A2 = Conversions.ToSingle(GetA2TextBox().Text);
+        Interpolation.B1 = Conversions.ToSingle(GetB1TextBox().Text);
+        Interpolation.B2 = Conversions.ToSingle(GetB2TextBox().Text);
+        Interpolation.B3 = Conversions.ToSingle(GetB3TextBox().Text);
+        Interpolation.Fraction = (Interpolation.B2 - Interpolation.B1) / (Interpolation.B3 - Interpolation.B1);
+        // Inverts the A2 formula: A3 = A1 + (A2 − A1)/Fraction. With A1=10, A2=15 and Fraction=0.5
+        // this gives 20. A Fraction of zero (B2 equal to B1) divides by zero.
+        Interpolation.A3 = (Interpolation.A2 - Interpolation.A1) / Interpolation.Fraction + Interpolation.A1;
+        GetA3TextBox().Text = Interpolation.A3.ToString("F3");
     }
 
     private void SolveB1Button_Click(object sender, EventArgs e)
@@ -120,17 +120,17 @@ public partial class CalculatorForm
         if (!InputsAreNumeric("激活B1"))
             return;
         if (Conversions.ToSingle(GetA3TextBox().Text) <= Conversions.ToSingle(GetA1TextBox().Text)) { Interaction.MsgBox("標尺讀值 < 穿孔板厚度\r\n穿孔板厚度輸入有誤請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
-        Interpolation.p1 = Conversions.ToSingle(GetA1TextBox().Text);
-        Interpolation.p2 = Conversions.ToSingle(GetA2TextBox().Text);
-        Interpolation.p3 = Conversions.ToSingle(GetA3TextBox().Text);
-        Interpolation.p5 = Conversions.ToSingle(GetB2TextBox().Text);
-        Interpolation.p6 = Conversions.ToSingle(GetB3TextBox().Text);
+        Interpolation.A1 = Conversions.ToSingle(GetA1TextBox().Text);
+        Interpolation.A2 = Conversions.ToSingle(GetA2TextBox().Text);
+        Interpolation.A3 = Conversions.ToSingle(GetA3TextBox().Text);
+        Interpolation.B2 = Conversions.ToSingle(GetB2TextBox().Text);
+        Interpolation.B3 = Conversions.ToSingle(GetB3TextBox().Text);
         // On the B side the ratio comes from the A scale instead: where A2 sits between A1 and A3.
-        Interpolation.p7 = (Interpolation.p2 - Interpolation.p1) / (Interpolation.p3 - Interpolation.p1);
-        // Solves B2 = B1 + p7·(B3 − B1) for B1. Like the A1 case, this has no finite result when
-        // p7 is 1.
-        Interpolation.p4 = (Interpolation.p7 * Interpolation.p6 - Interpolation.p5) / (Interpolation.p7 - 1.0f);
-        GetB1TextBox().Text = Interpolation.p4.ToString("F3");
+        Interpolation.Fraction = (Interpolation.A2 - Interpolation.A1) / (Interpolation.A3 - Interpolation.A1);
+        // Solves B2 = B1 + Fraction·(B3 − B1) for B1. Like the A1 case, this has no finite result
+        // when Fraction is 1.
+        Interpolation.B1 = (Interpolation.Fraction * Interpolation.B3 - Interpolation.B2) / (Interpolation.Fraction - 1.0f);
+        GetB1TextBox().Text = Interpolation.B1.ToString("F3");
     }
 
     private void SolveB2Button_Click(object sender, EventArgs e)
@@ -140,15 +140,15 @@ public partial class CalculatorForm
 
         if (Conversions.ToSingle(GetB3TextBox().Text) <= Conversions.ToSingle(GetB1TextBox().Text)) { Interaction.MsgBox("標尺下限值 > 標尺上限值\r\n標尺上下限值不對請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
         if (Conversions.ToSingle(GetA3TextBox().Text) <= Conversions.ToSingle(GetA1TextBox().Text)) { Interaction.MsgBox("標尺讀值 < 穿孔板厚度\r\n穿孔板厚度輸入有誤請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
-        Interpolation.p4 = Conversions.ToSingle(GetB1TextBox().Text);
-        Interpolation.p6 = Conversions.ToSingle(GetB3TextBox().Text);
-        Interpolation.p1 = Conversions.ToSingle(GetA1TextBox().Text);
-        Interpolation.p2 = Conversions.ToSingle(GetA2TextBox().Text);
-        Interpolation.p3 = Conversions.ToSingle(GetA3TextBox().Text);
-        Interpolation.p7 = (Interpolation.p2 - Interpolation.p1) / (Interpolation.p3 - Interpolation.p1);
-        // B2 = B1 + p7·(B3 − B1). With B1=0, B3=10 and p7=0.5 this gives 5.
-        Interpolation.p5 = Interpolation.p7 * Interpolation.p6 - Interpolation.p7 * Interpolation.p4 + Interpolation.p4;
-        GetB2TextBox().Text = Interpolation.p5.ToString("F3");
+        Interpolation.B1 = Conversions.ToSingle(GetB1TextBox().Text);
+        Interpolation.B3 = Conversions.ToSingle(GetB3TextBox().Text);
+        Interpolation.A1 = Conversions.ToSingle(GetA1TextBox().Text);
+        Interpolation.A2 = Conversions.ToSingle(GetA2TextBox().Text);
+        Interpolation.A3 = Conversions.ToSingle(GetA3TextBox().Text);
+        Interpolation.Fraction = (Interpolation.A2 - Interpolation.A1) / (Interpolation.A3 - Interpolation.A1);
+        // B2 = B1 + Fraction·(B3 − B1). With B1=0, B3=10 and Fraction=0.5 this gives 5.
+        Interpolation.B2 = Interpolation.Fraction * Interpolation.B3 - Interpolation.Fraction * Interpolation.B1 + Interpolation.B1;
+        GetB2TextBox().Text = Interpolation.B2.ToString("F3");
     }
 
     private void SolveB3Button_Click(object sender, EventArgs e)
@@ -156,15 +156,15 @@ public partial class CalculatorForm
         if (!InputsAreNumeric("激活B3"))
             return;
         if (Conversions.ToSingle(GetA3TextBox().Text) <= Conversions.ToSingle(GetA1TextBox().Text)) { Interaction.MsgBox("標尺讀值 < 穿孔板厚度\r\n穿孔板厚度輸入有誤請先檢查重新輸入！！！", MsgBoxStyle.Critical, "錯誤！"); }
-        Interpolation.p4 = Conversions.ToSingle(GetB1TextBox().Text);
-        Interpolation.p5 = Conversions.ToSingle(GetB2TextBox().Text);
-        Interpolation.p1 = Conversions.ToSingle(GetA1TextBox().Text);
-        Interpolation.p2 = Conversions.ToSingle(GetA2TextBox().Text);
-        Interpolation.p3 = Conversions.ToSingle(GetA3TextBox().Text);
-        Interpolation.p7 = (Interpolation.p2 - Interpolation.p1) / (Interpolation.p3 - Interpolation.p1);
-        // B3 = B1 + (B2 − B1)/p7. There is no finite result when A2 equals A1.
-        Interpolation.p6 = (Interpolation.p5 - Interpolation.p4) / Interpolation.p7 + Interpolation.p4;
-        GetB3TextBox().Text = Interpolation.p6.ToString("F3");
+        Interpolation.B1 = Conversions.ToSingle(GetB1TextBox().Text);
+        Interpolation.B2 = Conversions.ToSingle(GetB2TextBox().Text);
+        Interpolation.A1 = Conversions.ToSingle(GetA1TextBox().Text);
+        Interpolation.A2 = Conversions.ToSingle(GetA2TextBox().Text);
+        Interpolation.A3 = Conversions.ToSingle(GetA3TextBox().Text);
+        Interpolation.Fraction = (Interpolation.A2 - Interpolation.A1) / (Interpolation.A3 - Interpolation.A1);
+        // B3 = B1 + (B2 − B1)/Fraction. There is no finite result when A2 equals A1.
+        Interpolation.B3 = (Interpolation.B2 - Interpolation.B1) / Interpolation.Fraction + Interpolation.B1;
+        GetB3TextBox().Text = Interpolation.B3.ToString("F3");
     }
 
     /// <summary>
