@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-#pragma warning disable
-
-
 public partial class CalculatorForm
 {
     /// <summary>
